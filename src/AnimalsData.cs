@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class AnimalsData : ScriptableObject
+{
+    #region PublicVariables
+    public int butterfliesNumber;
+    public GameObject[] butterflies;
+    public float butterflyRadius;
+    public Vector2 butterflyMinMaxYPos;
+    #endregion
+}
