@@ -148,26 +148,26 @@ public class BuildingPlace : MonoBehaviour
     /// </summary>
     private void OnDrawGizmos()
     {
-        Color penis = Color.white;
+        Color gizmoColor = Color.white;
 
         switch (buildingType)
         {
-            case Buildings.Castle: penis = Color.yellow; break;
-            case Buildings.House: penis = Color.red; break;
-            case Buildings.Inn: penis = Color.green; break;
-            case Buildings.Market: penis = Color.blue; break;
-            case Buildings.Scout: penis = Color.magenta; break;
-            case Buildings.Blacksmith: penis = Color.grey; break;
-            case Buildings.Field: penis = Color.black; break;
-            case Buildings.Mill: penis = Color.cyan; break;
-            case Buildings.Stables: penis = Color.white; break;
-            case Buildings.Fisherman: penis = new Color(0.4f, 0.2f, 0.7f); break;
+            case Buildings.Castle: gizmoColor = Color.yellow; break;
+            case Buildings.House: gizmoColor = Color.red; break;
+            case Buildings.Inn: gizmoColor = Color.green; break;
+            case Buildings.Market: gizmoColor = Color.blue; break;
+            case Buildings.Scout: gizmoColor = Color.magenta; break;
+            case Buildings.Blacksmith: gizmoColor = Color.grey; break;
+            case Buildings.Field: gizmoColor = Color.black; break;
+            case Buildings.Mill: gizmoColor = Color.cyan; break;
+            case Buildings.Stables: gizmoColor = Color.white; break;
+            case Buildings.Fisherman: gizmoColor = new Color(0.4f, 0.2f, 0.7f); break;
         }
 
-        Gizmos.color = penis;
+        Gizmos.color = gizmoColor;
         Vector3 size = GetComponent<BoxCollider>().size;
-        Vector3 size2 = Quaternion.AngleAxis(transform.rotation.eulerAngles.y, Vector3.up) * new Vector3(size.x, 0, size.z);
-        Gizmos.DrawCube(transform.position + new Vector3(0, 0.05f, 0), size2);
+        Vector3 rotatedSize = Quaternion.AngleAxis(transform.rotation.eulerAngles.y, Vector3.up) * new Vector3(size.x, 0, size.z);
+        Gizmos.DrawCube(transform.position + new Vector3(0, 0.05f, 0), rotatedSize);
         Gizmos.color = Color.black;
     }
 }
