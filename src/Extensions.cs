@@ -5,17 +5,15 @@ public static class Extensions
 {
     #region TIME 
     /// <summary>
-    /// The first local holds whole hours, the second whole minutes and the third the leftover
-    /// seconds rounded up. So 3725.2 shows "01:02:06" after the sprite tag.
+    /// Whole hours, whole minutes and the leftover seconds rounded up. So 3725.2 shows "01:02:06"
+    /// after the sprite tag.
     /// </summary>
     public static string ToClockString(this double time)
     {
-        string timeString = string.Empty;
-        int minutes = (int)(time / 3600d);
-        int seconds = (int)((time - (minutes * 3600)) / 60d);
-        int hours = (int)Math.Ceiling((time - (minutes * 3600) - (seconds * 60)));
-        timeString = new TimeSpan(minutes, seconds, hours).ToString();
-        return "<sprite=0>" + timeString;
+        int hours = (int)(time / 3600d);
+        int minutes = (int)((time - (hours * 3600)) / 60d);
+        int seconds = (int)Math.Ceiling((time - (hours * 3600) - (minutes * 60)));
+        return "<sprite=0>" + new TimeSpan(hours, minutes, seconds).ToString();
     }
 
     /// <summary>
