@@ -30,9 +30,9 @@ public static class Extensions
         {
             double totalDays = (other - thisDate).TotalDays;
             days = (int)totalDays;
-            double incompleteDays = (totalDays - (int)totalDays) * 24;
+            double incompleteHours = (totalDays - (int)totalDays) * 24;
 
-            if ((other - TimeSpan.FromHours(incompleteDays)).DayOfYear != other.DayOfYear)
+            if ((other - TimeSpan.FromHours(incompleteHours)).DayOfYear != other.DayOfYear)
             {
                 days++;
             }
