@@ -49,8 +49,8 @@ public static class Extensions
 
     #region NUMBERING
 
-    static string[] sufixes0 = new string[] { "M", "B", "T" };
-    static string sufixes1 = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+    static string[] suffixes = new string[] { "M", "B", "T" };
+    static string suffixLetters = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
 
     public static string ToMoneyString(this double num)
     {
@@ -181,33 +181,33 @@ public static class Extensions
         }
         else if (log > 5 && log <= 8)
         {
-            text = string.Format(str, actualNum, sufixes0[0]);
+            text = string.Format(str, actualNum, suffixes[0]);
         }
         else if (log > 8 && log <= 11)
         {
-            text = string.Format(str, actualNum, sufixes0[1]);
+            text = string.Format(str, actualNum, suffixes[1]);
         }
         else if (log > 11 && log <= 14)
         {
-            text = string.Format(str, actualNum, sufixes0[2]);
+            text = string.Format(str, actualNum, suffixes[2]);
         }
         else
         {
             // From 10^15 up, two letters name each thousands step: 10^15 is "AA", 10^18 "AB", and
             // 10^93 "BA" after "AZ".
-            int firstL = (int)((log - 15) / (3d * sufixes1.Length));
-            int secondL = (int)((log - 15 - (3 * sufixes1.Length) * firstL) / 3d);
+            int firstL = (int)((log - 15) / (3d * suffixLetters.Length));
+            int secondL = (int)((log - 15 - (3 * suffixLetters.Length) * firstL) / 3d);
 
             // Past "ZZ" both letters are clamped to Z.
-            if (firstL >= sufixes1.Length)
+            if (firstL >= suffixLetters.Length)
             {
-                firstL = sufixes1.Length - 1;
+                firstL = suffixLetters.Length - 1;
             }
-            if (secondL >= sufixes1.Length)
+            if (secondL >= suffixLetters.Length)
             {
-                secondL = sufixes1.Length - 1;
+                secondL = suffixLetters.Length - 1;
             }
-            text = string.Format("{0:0.00}{1}{2}", actualNum, sufixes1[firstL], sufixes1[secondL]);
+            text = string.Format("{0:0.00}{1}{2}", actualNum, suffixLetters[firstL], suffixLetters[secondL]);
         }
 
         return text;
