@@ -23,16 +23,17 @@ public static class Extensions
     {
         int days = thisDate.DayOfYear - other.DayOfYear;
 
-        // A negative day-of-year gap, as across a new year, falls back to whole elapsed days from
-        // thisDate to other. One more is added when the leftover hours reach back past midnight of
-        // other.
+        // A negative day-of-year gap, as across a new year, falls back to whole elapsed days between
+        // the two dates. One more is added when the leftover hours reach back past midnight of the
+        // later date.
         if (days < 0)
         {
-            double totalDays = (other - thisDate).TotalDays;
+            double totalDays = Math.Abs((other - thisDate).TotalDays);
             days = (int)totalDays;
             double incompleteHours = (totalDays - (int)totalDays) * 24;
+            DateTime later = thisDate > other ? thisDate : other;
 
-            if ((other - TimeSpan.FromHours(incompleteHours)).DayOfYear != other.DayOfYear)
+            if ((later - TimeSpan.FromHours(incompleteHours)).DayOfYear != later.DayOfYear)
             {
                 days++;
             }

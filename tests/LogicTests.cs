@@ -77,6 +77,7 @@ public class LogicTests
         Assert.Equal(1, morning.MidnightsBetween(morning.AddHours(10)));
         Assert.Equal(2, new DateTime(2026, 3, 3, 1, 0, 0).MidnightsBetween(morning));
         Assert.Equal(2, morning.MidnightsBetween(new DateTime(2026, 3, 3, 7, 0, 0)));
+        Assert.Equal(3, new DateTime(2027, 1, 2, 1, 0, 0).MidnightsBetween(new DateTime(2026, 12, 30, 23, 0, 0)));
     }
 
     [Fact]
